@@ -16,6 +16,27 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Sql {
 
         yes = 1,
     }
+
+    /// <summary>
+    /// Parses the text of attributes into the values of the enumerations above.
+    /// </summary>
+    public class Enums {
+
+        /// <summary>
+        /// Parses a yes/no attribute value.
+        /// </summary>
+        /// <param name="value">Text of the attribute.</param>
+        /// <returns>yes for "yes", no for "no", and IllegalValue for any other text.</returns>
+        public static YesNoType ParseYesNoType(string value) {
+            if (("yes" == value)) {
+                return YesNoType.yes;
+            }
+            if (("no" == value)) {
+                return YesNoType.no;
+            }
+            return YesNoType.IllegalValue;
+        }
+    }
 }
 
 internal sealed class Fnv1aHasher {
