@@ -30,7 +30,7 @@ namespace Example
                     database.AddChild(child);
                 }
             }
-            catch (Exception e) when (e is ArgumentException || e is InvalidOperationException || e is FormatException)
+            catch (Exception e)
             {
                 Console.Error.WriteLine(e.Message);
                 return 1;

@@ -153,7 +153,7 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize
 
         private IEnumerator InChoice()
         {
-            List<object> written = new List<object>();
+            List<ElementCollection> written = new List<ElementCollection>();
             foreach (KeyValuePair<ISchemaElement, object> entry in this.entries)
             {
                 ElementCollection collection = entry.Value as ElementCollection;
