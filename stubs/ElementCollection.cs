@@ -118,6 +118,9 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize
             return CollectionType.Sequence == this.collectionType ? this.InSequence() : this.InChoice();
         }
 
+        /// <summary>
+        /// Tells whether an item, or a nested collection's items, take elements of the given type.
+        /// </summary>
         private static bool Takes(object item, Type elementType)
         {
             ElementCollection collection = item as ElementCollection;
@@ -129,6 +132,9 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize
             return ((CollectionItem)item).ElementType.IsAssignableFrom(elementType);
         }
 
+        /// <summary>
+        /// Gives the elements item by item, in the order of the items.
+        /// </summary>
         private IEnumerator InSequence()
         {
             foreach (object item in this.items)
@@ -151,6 +157,9 @@ namespace Microsoft.Tools.WindowsInstallerXml.Serialize
             }
         }
 
+        /// <summary>
+        /// Gives the elements in the order they were added, a nested collection's together where its first was added.
+        /// </summary>
         private IEnumerator InChoice()
         {
             List<ElementCollection> written = new List<ElementCollection>();
