@@ -41,15 +41,15 @@ namespace Microsoft.Tools.WindowsInstallerXml.Extensions.Serialize.Sql {
 
 internal sealed class Fnv1aHasher {
     internal static uint ComputeHash(string s) {
-        uint c = (uint)0;
+        uint hash = 0;
         unchecked {
             if (s != null) {
-                c = (uint)2166136261;
-                for (int d = 0; (d < s.Length); d++) {
-                    c = (uint)(s[d] ^ c) * (uint)16777619;
+                hash = 2166136261;
+                for (int index = 0; (index < s.Length); index++) {
+                    hash = (s[index] ^ hash) * 16777619;
                 }
             }
         }
-        return c;
+        return hash;
     }
 }
